@@ -549,11 +549,9 @@ namespace Picture2avi
                             // FormatException, which ends the run in the general catch below.
                             for (int t = 1; t <= Convert.ToInt32(grid[2, i].Value); t++)
                             {
+                                // WriteFrame stores the rows bottom-up itself and leaves btm as
+                                // it is, so every frame is upright.
                                 avifile.WriteFrame(btm);
-                                // Rotate180FlipX mirrors top and bottom, so the picture alternates
-                                // on every write. With a count of 3 the frames are upright,
-                                // flipped, upright. The next picture starts again from its file.
-                                btm.RotateFlip(RotateFlipType.Rotate180FlipX);
                             }
 
                         }
@@ -569,7 +567,6 @@ namespace Picture2avi
                             for (int t = 1; t <= 60; t++)
                             {
                                 avifile.WriteFrame(btm);
-                                btm.RotateFlip(RotateFlipType.Rotate180FlipX);
                             }
                         }
                     }

@@ -1,0 +1,18 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Data;
+using System.Drawing;
+using System.Windows.Forms;
+
+namespace Picture2avi
+{
+    public partial class frmAboutClass : Form
+    {
+        public frmAboutClass()
+        {
+            InitializeComponent();
+            lblName.Text = Application.ProductName;
+        }
+    }
+}
