@@ -75,7 +75,7 @@ namespace Picture2avi
             this.AcceptButton = this.btnAgree;
             this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
             this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
-            this.ClientSize = new System.Drawing.Size(392, 260);
+            this.ClientSize = new System.Drawing.Size(392, 276);
             this.ControlBox = false;
             this.Controls.Add(this.btnDisagree);
             this.Controls.Add(this.btnAgree);

@@ -297,7 +297,7 @@ namespace Picture2avi
             this.grid.Name = "grid";
             this.grid.RowHeadersBorderStyle = System.Windows.Forms.DataGridViewHeaderBorderStyle.None;
             this.grid.RowHeadersVisible = false;
-            this.grid.RowTemplate.Height = 15;
+            this.grid.RowTemplate.Height = 18;
             this.grid.SelectionMode = System.Windows.Forms.DataGridViewSelectionMode.FullRowSelect;
             this.grid.Size = new System.Drawing.Size(432, 328);
             this.grid.StandardTab = true;
