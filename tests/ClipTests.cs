@@ -27,7 +27,7 @@ namespace Picture2avi.Tests
             Graphics.FromImage(blue).Clear(Color.Blue);
             blue.Save(Path.Combine(dir, "blue.bmp"), ImageFormat.Bmp);
 
-            main = Ui.Start(true);
+            main = Ui.Start();
             DataGridView grid = Ui.Find<DataGridView>(main, "grid");
             grid.Rows.Add("upright.png", Path.Combine(dir, "upright.png"), "2");
             grid.Rows.Add("blue.bmp", Path.Combine(dir, "blue.bmp"), "3");
@@ -67,7 +67,7 @@ namespace Picture2avi.Tests
             byte[] avi = File.ReadAllBytes(file);
             string text = Encoding.ASCII.GetString(avi);
             int avih = text.IndexOf("avih") + 8;
-            Assert.AreEqual(new int[] { 65, 32, 24 }, new int[] { Int(avi, avih + 16), Int(avi, avih + 32), Int(avi, avih + 40 - 4) });
+            Assert.AreEqual(new int[] { 65, 32, 24 }, new int[] { Int(avi, avih + 16), Int(avi, avih + 32), Int(avi, avih + 36) });
             int idx1 = text.IndexOf("idx1");
             Assert.AreEqual(65 * 16, Int(avi, idx1 + 4));
 

@@ -22,7 +22,7 @@ namespace Picture2avi.Tests
             }
         }
 
-        public static DataGridView Grid(frmTClip main, params string[] names)
+        private static DataGridView Grid(frmTClip main, params string[] names)
         {
             DataGridView grid = Ui.Find<DataGridView>(main, "grid");
             foreach (string name in names)
@@ -75,7 +75,7 @@ namespace Picture2avi.Tests
         [Test]
         public void AddMarksUnreadableFiles()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             string dir = Path.Combine(Path.GetTempPath(), "p2a-add");
             Directory.CreateDirectory(dir);
             new Bitmap(8, 8).Save(Path.Combine(dir, "a.png"), ImageFormat.Png);
@@ -98,7 +98,7 @@ namespace Picture2avi.Tests
         [Test]
         public void RemoveDropsSelectedRowsOnly()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             DataGridView grid = Grid(main, "a", "b", "c", "d");
             Select(grid, 1, 3);
             Ui.Click(main, "btnRemove");
@@ -108,7 +108,7 @@ namespace Picture2avi.Tests
         [Test]
         public void UpAndDownMoveSelectedBlocksWithAllCells()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             DataGridView grid = Grid(main, "a", "b", "c", "d", "e", "f");
             Select(grid, 1, 2, 4);
             Ui.Click(main, "btnUp");
@@ -121,7 +121,7 @@ namespace Picture2avi.Tests
         [Test]
         public void ResizeKeepsGridAndPanelBesideEachOther()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             main.Width = 700;
             Application.DoEvents();
             // The designer's sizes are scaled to the font, so the rule is checked, not the numbers.
@@ -133,7 +133,7 @@ namespace Picture2avi.Tests
         [Test]
         public void FrameCountGoesToSelectedOrAllRows()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             DataGridView grid = Grid(main, "a", "b", "c");
             Select(grid, 1);
             Ui.Answer(delegate(Form f)
@@ -159,7 +159,7 @@ namespace Picture2avi.Tests
         [Test]
         public void SortListAndAboutOpenAndClose()
         {
-            main = Ui.Start(true);
+            main = Ui.Start();
             Ui.Answer(Ui.Press("OK"));
             Ui.Click(main, "btnSort");
             Ui.Answer(Ui.Press("OK"));

@@ -26,11 +26,14 @@ namespace Picture2avi.Tests
             get { return (ApplicationSettingsBase)typeof(frmTClip).Assembly.GetType("Picture2avi.Properties.Settings").GetProperty("Default").GetValue(null, null); }
         }
 
-        /// <summary>Resets the settings, starts the main window and waits until it is opaque.</summary>
-        public static frmTClip Start(bool agreed)
+        /// <summary>
+        /// Resets the settings to an agreed start, starts the main window, closes the shareware
+        /// info and waits until the window is opaque.
+        /// </summary>
+        public static frmTClip Start()
         {
             Settings.Reset();
-            Settings["contract"] = agreed;
+            Settings["contract"] = true;
             Seen.Clear();
             answers.Clear();
             frmTClip main = new frmTClip();
