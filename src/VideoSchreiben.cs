@@ -21,7 +21,6 @@ namespace Picture2avi
         private int width;
         private int height;
         private int stride;
-        private int frames = 0;
         private long moviPos;
         private List<int> offsets = new List<int>();
 
@@ -117,7 +116,6 @@ namespace Picture2avi
                 avi.Write(row);
             }
             b.UnlockBits(data);
-            frames++;
         }
 
         /// <summary>
@@ -142,10 +140,10 @@ namespace Picture2avi
             }
             long fileEnd = avi.BaseStream.Position;
 
-            writeAt(4, (int)(fileEnd - 8));                  // RIFF size
-            writeAt(12 + 12 + 8 + 16, frames);               // avih total frames
-            writeAt(12 + 12 + 8 + 56 + 12 + 8 + 32, frames); // strh length
-            writeAt(moviPos - 4, (int)(moviEnd - moviPos));  // movi LIST size
+            writeAt(4, (int)(fileEnd - 8));                          // RIFF size
+            writeAt(12 + 12 + 8 + 16, offsets.Count);                // avih total frames
+            writeAt(12 + 12 + 8 + 56 + 12 + 8 + 32, offsets.Count); // strh length
+            writeAt(moviPos - 4, (int)(moviEnd - moviPos));          // movi LIST size
             avi.Close();
         }
 

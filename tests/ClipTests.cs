@@ -77,7 +77,7 @@ namespace Picture2avi.Tests
             int frame1 = movi + Int(avi, idx1 + 8 + 16 + 8) + 8;
             int size = Int(avi, frame0 - 4);
             Assert.AreEqual(32 * 3 * 24, size);
-            Assert.AreEqual(Encoding.ASCII.GetString(avi, frame0, size), Encoding.ASCII.GetString(avi, frame1, size));
+            Assert.AreEqual(Convert.ToBase64String(avi, frame0, size), Convert.ToBase64String(avi, frame1, size));
             Assert.AreEqual(new byte[] { 0, 255, 0 }, new byte[] { avi[frame0], avi[frame0 + 1], avi[frame0 + 2] }, "bottom row green");
             Assert.AreEqual(new byte[] { 0, 0, 255 }, new byte[] { avi[frame0 + size - 3], avi[frame0 + size - 2], avi[frame0 + size - 1] }, "top row red");
 
