@@ -260,7 +260,12 @@ namespace Picture2avi
                     fsx.Read(MyData, 0, System.Convert.ToInt32(fsx.Length));
                     fsx.Close();
                     MemoryStream dsx = new MemoryStream(MyData);
+                    Image old = btnExtra.Image;
                     btnExtra.Image = Image.FromStream(dsx);
+                    if (old != null)
+                    {
+                        old.Dispose();
+                    }
                     
                 }
                 catch (ArgumentException)
@@ -485,6 +490,7 @@ namespace Picture2avi
 
 
                     VideoSchreiben avifile = new VideoSchreiben(avifilename, compr, 24, picW, picH);
+                    bool isAllRight = true;
 
                     try
                     {
@@ -541,7 +547,10 @@ namespace Picture2avi
                             // the aspect ratio is not kept.
                             if (btm.Width != picW || btm.Height != picH)
                             {
-                                btm = ResizeBitmap(btm, picW, picH);
+                                using (Bitmap original = btm)
+                                {
+                                    btm = ResizeBitmap(original, picW, picH);
+                                }
                             }
 
                             // Convert.ToInt32 turns a null cell into 0, and a count of 0 or less
@@ -553,6 +562,8 @@ namespace Picture2avi
                                 // it is, so every frame is upright.
                                 avifile.WriteFrame(btm);
                             }
+                            btm.Dispose();
+                            image.Dispose();
 
                         }
                         // This runs only when the licence check failed. The sw image is stretched
@@ -573,16 +584,19 @@ namespace Picture2avi
                     catch (ArgumentException)
                     {
                         MessageBox.Show("File is unreadable!");
+                        isAllRight = false;
                     }
                     catch (AccessViolationException)
                     {
                         MessageBox.Show("Access violation! Couldn't write file!");
+                        isAllRight = false;
                     }
                     catch
                     {
                         MessageBox.Show("Error!");
+                        isAllRight = false;
                     }
-                    if (avifile.go == true)
+                    if (avifile.go == true && isAllRight == true)
                     {
                         MessageBox.Show("Completed! " + avifilename, "Video:", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     }

@@ -89,7 +89,8 @@ namespace Picture2avi.Tests
         public void FrameCountThatIsNoNumberEndsInError()
         {
             Ui.Find<DataGridView>(main, "grid")[2, 1].Value = "three";
-            MakeClip(Path.Combine(dir, "error.avi"), Ui.Press("OK"));
+            MakeClip(Path.Combine(dir, "error.avi"));
+            Assert.AreEqual(2, Ui.Seen.Count);
             Assert.AreEqual("Error!", Ui.Seen[1]);
         }
 
