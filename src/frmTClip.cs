@@ -490,7 +490,7 @@ namespace Picture2avi
 
 
                     VideoSchreiben avifile = new VideoSchreiben(avifilename, compr, 24, picW, picH);
-                    bool isAllRight = true;
+                    bool isAllRight = false;
 
                     try
                     {
@@ -580,21 +580,19 @@ namespace Picture2avi
                                 avifile.WriteFrame(btm);
                             }
                         }
+                        isAllRight = true;
                     }
                     catch (ArgumentException)
                     {
                         MessageBox.Show("File is unreadable!");
-                        isAllRight = false;
                     }
                     catch (AccessViolationException)
                     {
                         MessageBox.Show("Access violation! Couldn't write file!");
-                        isAllRight = false;
                     }
                     catch
                     {
                         MessageBox.Show("Error!");
-                        isAllRight = false;
                     }
                     if (avifile.go == true && isAllRight == true)
                     {
