@@ -218,19 +218,19 @@ namespace Picture2avi
                     }
                 }
 
-                int xx2 = 0;
+                int rowToRemove = 0;
 
                 for (int i = 1; i <= opCnt; i++)
                 {
-                    xx2 = op[i];
+                    rowToRemove = op[i];
                     // Every insert lands at or above the rows recorded before it. So op[i] has
                     // been pushed down once by its own insert and once by each later one, opCnt -
                     // i + 1 in all. Removal starts at the bottom row, so no removal shifts a row
                     // still waiting to be removed.
-                    xx2 += (opCnt-i+1);
-                    grid[0, xx2 ].Value = grid[0, xx2 ].Value + " WEG!" + op[i].ToString() +" N:"+i.ToString();
+                    rowToRemove += (opCnt-i+1);
+                    grid[0, rowToRemove ].Value = grid[0, rowToRemove ].Value + " WEG!" + op[i].ToString() +" N:"+i.ToString();
 
-                    grid.Rows.RemoveAt(xx2);
+                    grid.Rows.RemoveAt(rowToRemove);
                     
                 }
             }
@@ -255,13 +255,13 @@ namespace Picture2avi
                     // The file is read fully into memory, so the image decodes from a MemoryStream
                     // and the file is closed at once. The stream stays open because the Image
                     // keeps reading from it.
-                    FileStream fsx = new FileStream(grid[1, grid.Rows.Count - 1].Value.ToString(), FileMode.Open, System.IO.FileAccess.Read);
-                    byte[] MyData = new byte[fsx.Length];
-                    fsx.Read(MyData, 0, System.Convert.ToInt32(fsx.Length));
-                    fsx.Close();
-                    MemoryStream dsx = new MemoryStream(MyData);
+                    FileStream fs = new FileStream(grid[1, grid.Rows.Count - 1].Value.ToString(), FileMode.Open, System.IO.FileAccess.Read);
+                    byte[] MyData = new byte[fs.Length];
+                    fs.Read(MyData, 0, System.Convert.ToInt32(fs.Length));
+                    fs.Close();
+                    MemoryStream ds = new MemoryStream(MyData);
                     Image old = btnExtra.Image;
-                    btnExtra.Image = Image.FromStream(dsx);
+                    btnExtra.Image = Image.FromStream(ds);
                     if (old != null)
                     {
                         old.Dispose();
@@ -650,9 +650,9 @@ namespace Picture2avi
 
         /// <summary>
         /// btnExtra is visible only in the full version with preview checked, so otherwise nothing
-        /// is loaded. ttt indexes SelectedRows for the removal, and every caller passes 0.
+        /// is loaded. selIndex indexes SelectedRows for the removal, and every caller passes 0.
         /// </summary>
-        private void PreviewPicture(int ttt)
+        private void PreviewPicture(int selIndex)
         {
             //picture preview
             if (btnExtra.Visible == true)
@@ -676,7 +676,7 @@ namespace Picture2avi
                         DialogResult del = MessageBox.Show("This image file is unreadable!\nRemove it from the list?", "Warning:", MessageBoxButtons.YesNo);
                         if (del == DialogResult.Yes)
                         {
-                            grid.Rows.RemoveAt(grid.SelectedRows[ttt].Index);
+                            grid.Rows.RemoveAt(grid.SelectedRows[selIndex].Index);
                         }
 
                     }
