@@ -95,7 +95,6 @@ namespace Picture2avi
                 {
 
                     //get selected Row:
-                    int selRows = grid.SelectedRows.Count;
                     int selRow = grid.SelectedRows[0].Index;
                     int[] op = new int[20000];
                     int opCnt = 0;
@@ -148,7 +147,7 @@ namespace Picture2avi
                         // Each removal shifts later rows up by one, so the k-th recorded row now
                         // sits at op[k] - (k - 1). For A, B(selected), C the loop yields A, B, A,
                         // C with op[1] = 0, and removing index 0 leaves B, A, C.
-                        grid.Rows.RemoveAt(op[i] - (i - (1)));
+                        grid.Rows.RemoveAt(op[i] - (i - 1));
 
                     }
                 }
@@ -175,7 +174,6 @@ namespace Picture2avi
             if (grid.Rows.Count > 0)
             {
 
-                int selRows = grid.SelectedRows.Count;
                 int selRow = grid.SelectedRows[0].Index;
                 int[] op = new int[20000];
                 int opCnt = 0;
@@ -399,7 +397,7 @@ namespace Picture2avi
                     SInfo.ShowDialog();
                 }
             }
-            else if ((startcnt > 10))
+            else if (startcnt > 10)
             {
                 this.Opacity = 1;
                 this.AllowTransparency = false;
@@ -414,7 +412,7 @@ namespace Picture2avi
         public Bitmap ResizeBitmap(Bitmap b, int nWidth, int nHeight)
         {
             Bitmap result = new Bitmap(nWidth, nHeight);
-            using (Graphics g = Graphics.FromImage((Image)result))
+            using (Graphics g = Graphics.FromImage(result))
                 g.DrawImage(b, 0, 0, nWidth, nHeight);
             return result;
         }
@@ -496,9 +494,9 @@ namespace Picture2avi
                     {
                         Image image;
                         //cache image:
-                        imgcache.Image.Save(Application.CommonAppDataPath.ToString()+"\\test.bmp", System.Drawing.Imaging.ImageFormat.MemoryBmp);
+                        imgcache.Image.Save(Application.CommonAppDataPath+"\\test.bmp", System.Drawing.Imaging.ImageFormat.MemoryBmp);
 
-                        FileStream fs = new FileStream(Application.CommonAppDataPath.ToString()+"\\test.bmp", FileMode.Open, System.IO.FileAccess.Read);
+                        FileStream fs = new FileStream(Application.CommonAppDataPath+"\\test.bmp", FileMode.Open, System.IO.FileAccess.Read);
 
                         byte[] MyData = new byte[fs.Length];
                         fs.Read(MyData, 0, System.Convert.ToInt32(fs.Length));
