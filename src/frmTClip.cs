@@ -570,13 +570,16 @@ namespace Picture2avi
                         {
                             image = sw.Image;
 
-                            btm = new Bitmap(image);
-                            btm = ResizeBitmap(btm, picW, picH);
+                            using (Bitmap original = new Bitmap(image))
+                            {
+                                btm = ResizeBitmap(original, picW, picH);
+                            }
 
                             for (int t = 1; t <= 60; t++)
                             {
                                 avifile.WriteFrame(btm);
                             }
+                            btm.Dispose();
                         }
                         isAllRight = true;
                     }
